@@ -1,0 +1,12 @@
+namespace Com.Google.Android.Gms.Common.Api
+{
+    /// <summary>
+    /// Receives a result of type R once a pending call completes.
+    /// </summary>
+    public interface 
+ResultCallback<R> where R : Result 
+{
+
+        void onResult(R arg_Result_1) ;
+    }
+}
