@@ -1,9 +1,11 @@
 // Stand-in for the Unity engine: a plain replacement with only the members that the game's scripts
 // call, and what a scene needs to be built in code. It draws nothing; each Application call writes
 // one line to standard output, which is how a run sees what the game asked of the player.
+// MonoBehaviour.Frame runs one frame of the scene that is playing, as the engine's loop does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -31,6 +33,7 @@ namespace UnityEngine
 			T component = new T();
 			component.gameObject = this;
 			components.Add(component);
+			if (component is MonoBehaviour behaviour) MonoBehaviour.live.Add(behaviour);
 			return component;
 		}
 
@@ -63,9 +66,43 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Component
 	{
+		// The behaviours of the scene that is playing; loading a level ends them.
+		internal static readonly List<MonoBehaviour> live = new List<MonoBehaviour>();
+		static double clock;
+		readonly Dictionary<IEnumerator, double> waiting = new Dictionary<IEnumerator, double>();
+		bool started;
+
+		// Runs one frame: Start once before the first Update, then Update, then the coroutines whose wait is over.
+		public static void Frame(float deltaTime)
+		{
+			Time.deltaTime = deltaTime;
+			clock += deltaTime;
+			foreach (MonoBehaviour behaviour in live.ToArray())
+			{
+				if (!live.Contains(behaviour)) continue;
+				if (!behaviour.started) behaviour.Call("Start");
+				behaviour.started = true;
+				behaviour.Call("Update");
+				foreach (KeyValuePair<IEnumerator, double> routine in new List<KeyValuePair<IEnumerator, double>>(behaviour.waiting))
+				{
+					if (routine.Value > clock) continue;
+					behaviour.waiting.Remove(routine.Key);
+					behaviour.StartCoroutine(routine.Key);
+				}
+			}
+		}
+
+		void Call(string method)
+		{
+			MethodInfo found = GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			if (found != null) found.Invoke(this, null);
+		}
+
+		// Runs the routine up to its next yield, and keeps it until the wait it yields is over.
 		public void StartCoroutine(IEnumerator routine)
 		{
-			routine.MoveNext();
+			if (routine.MoveNext())
+				waiting[routine] = clock + (routine.Current is WaitForSeconds wait ? wait.seconds : 0);
 		}
 	}
 
@@ -84,8 +121,13 @@ namespace UnityEngine
 	{
 		public static string bundleIdentifier = "com.Company.ProductName";
 
-		public static void LoadLevel(int index) { Console.WriteLine("LoadLevel " + index); }
-		public static void LoadLevel(string name) { Console.WriteLine("LoadLevel " + name); }
+		// Loading a level ends the scene that is playing.
+		public static void LoadLevel(int index) { LoadLevel(index.ToString()); }
+		public static void LoadLevel(string name)
+		{
+			Console.WriteLine("LoadLevel " + name);
+			MonoBehaviour.live.Clear();
+		}
 		public static void OpenURL(string url) { Console.WriteLine("OpenURL " + url); }
 		public static void Quit() { Console.WriteLine("Quit"); }
 	}
