@@ -10,13 +10,8 @@ namespace GooglePlayGames
 
     internal interface IClientImpl
     {
-#if !(UNITY_ANDROID)
-        void GetPlayerStats(System.IntPtr APIClientPtr, Action<CommonStatusCodes,
-PlayerStats> callback);
-#else
         void GetPlayerStats(IntPtr apiClientPtr,
                             Action<CommonStatusCodes, PlayerStats> callback);
-#endif
         TokenClient CreateTokenClient(string playerId, bool reset);
 
         PlatformConfiguration CreatePlatformConfiguration();
